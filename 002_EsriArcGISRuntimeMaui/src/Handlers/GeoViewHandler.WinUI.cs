@@ -238,12 +238,12 @@ namespace Esri.ArcGISRuntime.Maui.Handlers
         /// </summary>
         public static PropertyMapper<IGeoView, GeoViewHandler<S, T>> GeoViewMapper = new(ViewMapper)
         {
-            { nameof(IGeoView.IsAttributionTextVisible), MapIsAttributionTextVisible },
-            { nameof(IGeoView.GraphicsOverlays), MapGraphicsOverlays },
-            { nameof(IGeoView.SelectionProperties), MapSelectionProperties },
-            { nameof(IGeoView.Labeling), MapLabeling },
-            { nameof(IGeoView.ViewInsets), MapViewInsets },
-            { nameof(IGeoView.TimeExtent), MapTimeExtent },
+            [nameof(IGeoView.IsAttributionTextVisible)] = MapIsAttributionTextVisible,
+            [nameof(IGeoView.GraphicsOverlays)] = MapGraphicsOverlays,
+            [nameof(IGeoView.SelectionProperties)] = MapSelectionProperties,
+            [nameof(IGeoView.Labeling)] = MapLabeling,
+            [nameof(IGeoView.ViewInsets)] = MapViewInsets,
+            [nameof(IGeoView.TimeExtent)] = MapTimeExtent,
         };
     }
 }

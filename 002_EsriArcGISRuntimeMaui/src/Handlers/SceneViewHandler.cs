@@ -27,6 +27,14 @@ namespace Esri.ArcGISRuntime.Maui.Handlers
             [nameof(ISceneView.AnalysisOverlays)] = MapAnalysisOverlays,
         };
 
+        /// <summary>
+        /// A constructor to the SceneViewHandler with a property mapping of its own
+        /// </summary>
+        /// <param name="mapper">The mapper that pushes each ISceneView property onto the native control</param>
+        public SceneViewHandler(PropertyMapper mapper) : base(mapper)
+        {
+        }
+
         /// <inheritdoc/>
         protected override SceneView CreatePlatformView()
         {

@@ -1,0 +1,10 @@
+namespace ShambamapTrial
+{
+    public partial class AppShell : Shell
+    {
+        public AppShell()
+        {
+            InitializeComponent();
+        }
+    }
+}
