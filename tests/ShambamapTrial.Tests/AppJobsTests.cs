@@ -69,6 +69,7 @@ public class AppJobsTests
         finally
         {
             System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", null);
+            Directory.Delete(empty);
         }
     }
 
