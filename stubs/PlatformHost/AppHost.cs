@@ -37,11 +37,8 @@ public sealed class AppHost
 
     private AppHost(TextWriter output) => _output = output;
 
-    /// <summary>The app's main page, once started.</summary>
-    public ContentPage Page => _page;
-
     /// <summary>The native view behind the page's map view.</summary>
-    public MapView NativeMapView => (MapView)_mapView.Handler!.PlatformView!;
+    private MapView NativeMapView => (MapView)_mapView.Handler!.PlatformView!;
 
     /// <summary>
     /// Builds the app, creates its window and main page, connects the map view at 800 × 600 and

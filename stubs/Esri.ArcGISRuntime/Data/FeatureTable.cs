@@ -25,32 +25,25 @@ public class QueryParameters
 
 public sealed class Field
 {
-    public Field(string name, string fieldType)
-    {
-        Name = name;
-        FieldType = fieldType;
-    }
+    public Field(string name) => Name = name;
 
     public string Name { get; }
-
-    /// <summary>The service's name for the field's type, such as esriFieldTypeString.</summary>
-    public string FieldType { get; }
 }
 
 public class Feature
 {
+    private readonly IDictionary<string, object?> _attributes;
+
     internal Feature(IDictionary<string, object?> attributes, Geometry.Geometry? geometry)
     {
-        Attributes = attributes;
+        _attributes = attributes;
         Geometry = geometry;
     }
-
-    public IDictionary<string, object?> Attributes { get; }
 
     public Geometry.Geometry? Geometry { get; set; }
 
     /// <summary>The value of the field (any case), or null when the feature has none.</summary>
-    public object? GetAttributeValue(string fieldName) => Attributes.TryGetValue(fieldName, out var value) ? value : null;
+    public object? GetAttributeValue(string fieldName) => _attributes.TryGetValue(fieldName, out var value) ? value : null;
 }
 
 public sealed class FeatureQueryResult : IEnumerable<Feature>

@@ -33,7 +33,7 @@ public class ServiceFeatureTable : FeatureTable
 
         SpatialReference = new SpatialReference(root.GetProperty("spatialReference").GetProperty("wkid").GetInt32());
         Fields = root.GetProperty("fields").EnumerateArray()
-            .Select(f => new Field(f.GetProperty("name").GetString()!, f.GetProperty("type").GetString()!)).ToList();
+            .Select(f => new Field(f.GetProperty("name").GetString()!)).ToList();
         FeatureTemplates = ReadTemplates(root);
         FeatureTypes = root.TryGetProperty("types", out var types)
             ? types.EnumerateArray().Select(t => new FeatureType(t.GetProperty("name").GetString()!, ReadTemplates(t))).ToList()

@@ -148,7 +148,4 @@ public sealed class LayerViewStateChangedEventArgs : EventArgs
     public LayerViewStateChangedEventArgs(Layer layer) => Layer = layer;
 
     public Layer Layer { get; }
-
-    /// <summary>Why the layer can't be shown, or null.</summary>
-    public Exception? Error => Layer.LoadError;
 }

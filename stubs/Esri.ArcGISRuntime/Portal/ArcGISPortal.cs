@@ -13,15 +13,9 @@ public sealed class ArcGISPortal
 
 public sealed class PortalItem
 {
-    private PortalItem(ArcGISPortal portal, string itemId)
-    {
-        Portal = portal;
-        ItemId = itemId;
-    }
-
-    public ArcGISPortal Portal { get; }
+    private PortalItem(string itemId) => ItemId = itemId;
 
     public string ItemId { get; }
 
-    public static Task<PortalItem> CreateAsync(ArcGISPortal portal, string itemId) => Task.FromResult(new PortalItem(portal, itemId));
+    public static Task<PortalItem> CreateAsync(ArcGISPortal portal, string itemId) => Task.FromResult(new PortalItem(itemId));
 }
