@@ -27,7 +27,7 @@ namespace ShambamapTrial
         {
             InitializeComponent();
             // Not awaited, so the page appears before the map and layer load; failures are caught
-            // inside Initialize and never surface to the user.
+            // inside Initialize and shown in an alert.
             Initialize();
         }
 
@@ -106,9 +106,8 @@ namespace ShambamapTrial
             catch (Exception ex)
             {
 
-                // The message is kept in a local and never displayed, so a failed load leaves a
-                // blank map with no alert.
                 var strErr = ex.Message + " : Source = " + ex.Source;
+                await Application.Current.MainPage.DisplayAlert("Sample error", "An error occurred", "OK");
 
             }
         }
@@ -117,8 +116,8 @@ namespace ShambamapTrial
 
         private async void OnQueryClicked(object sender, EventArgs e)
         {
-            //For a new query, clear any previous selected Features
-            _featureLayer.ClearSelection();
+            //For a new query, clear any previous selected Features; the layer is null until Initialize has made it
+            _featureLayer?.ClearSelection();
 
             // Check if the query string is empty
             if (string.IsNullOrWhiteSpace(MySearchBox.Text))
@@ -231,7 +230,7 @@ namespace ShambamapTrial
                 // Create a rectangular envelope around the point. This will be used to select any underlying features.
                 Envelope selectionEnvelope = new Envelope(projectedLocation.X - mapTolerance, projectedLocation.Y - mapTolerance,
                     projectedLocation.X + mapTolerance, projectedLocation.Y + mapTolerance,
-                    MyMapView.Map.SpatialReference);
+                    projectedLocation.SpatialReference);
 
                 // Create a query that searches for features that intersect the envelope       
                 QueryParameters queryParams = new QueryParameters() { Geometry = selectionEnvelope };
@@ -255,9 +254,8 @@ namespace ShambamapTrial
                     // Iterate thru all the result in case more than one result is returned
                     foreach (Feature feature in features)
                     {
-                        // This reads the first result on every pass, so with several hits the
-                        // callout shows the first parcel's number.
-                        plotnoDetails50 = features[0].GetAttributeValue("plotno_1").ToString();
+                        // Every hit's number is listed, comma separated; a missing number reads as empty.
+                        plotnoDetails50 += (plotnoDetails50.Length > 0 ? ", " : "") + feature.GetAttributeValue("plotno_1");
 
                     }
                 }
@@ -296,8 +294,8 @@ namespace ShambamapTrial
 
                     //Zoom to the features
 
-                    // Zoom to the query result area cover.
-                    await MyMapView.SetViewpointGeometryAsync(envBuilder.ToGeometry(), 9);
+                    // Centre on the tap: a point's extent has no size to zoom to, so the scale stays.
+                    await MyMapView.SetViewpointCenterAsync(envBuilder.ToGeometry().GetCenter());
 
                 }
 
@@ -310,6 +308,7 @@ namespace ShambamapTrial
             catch (System.Exception ex)
             {
                 var strError = ex.Message + " : Source = " + ex.Source;
+                await Application.Current.MainPage.DisplayAlert("Sample error", "An error occurred", "OK");
             }
         }
 

@@ -115,6 +115,15 @@ namespace Esri.ArcGISRuntime.Maui
         }
 
         /// <summary>
+        /// Centres the view on a point, keeping the scale
+        /// </summary>
+        /// <returns>true when the view moved; false while there is no native view</returns>
+        public Task<bool> SetViewpointCenterAsync(Geometry.MapPoint center)
+        {
+            return NativeMapView?.SetViewpointCenterAsync(center) ?? Task.FromResult(false);
+        }
+
+        /// <summary>
         /// Zooms to a scale about the current centre
         /// </summary>
         /// <returns>true when the view moved; false while there is no native view</returns>

@@ -90,6 +90,31 @@ public class AppJobsTests
     }
 
     [Fact]
+    public void TapFindsThePlotWhenTheLayerIsNotInTheMapsSpatialReference()
+    {
+        var services = Directory.CreateTempSubdirectory().FullName;
+        Directory.CreateDirectory(Path.Combine(services, "Africa1", "FeatureServer"));
+        File.WriteAllText(Path.Combine(services, "Africa1", "FeatureServer", "0.json"), """
+            {"spatialReference": {"wkid": 4326}, "fields": [{"name": "plotno_1"}], "features": [{"attributes": {"plotno_1": "12A"},
+             "geometry": {"rings": [[[36.8202, -1.2813], [36.8202, -1.2811], [36.8205, -1.2811], [36.8205, -1.2813], [36.8202, -1.2813]]]}}]}
+            """);
+        System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", services);
+        try
+        {
+            var (host, output) = Start();
+
+            var shown = Run(host, output, "tap 400 300");
+            Assert.Contains("callout: Plot No: 12A" + System.Environment.NewLine + "         Lat: -1.281 Long:36.820", shown);
+            Assert.Contains("selected: 12A" + System.Environment.NewLine, shown);
+        }
+        finally
+        {
+            System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", null);
+            Directory.Delete(services, true);
+        }
+    }
+
+    [Fact]
     public void TapInALaneShowsNoPlotNumber()
     {
         var (host, output) = Start();

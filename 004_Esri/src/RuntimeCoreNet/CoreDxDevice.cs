@@ -37,7 +37,10 @@ namespace RuntimeCoreNet
             errorInfoHandle = IntPtr.Zero;
 
             string? cppErrorMessageString = GeneratedWrappers.Interop.ConvertString(cppErrorMessage);
-            _dxErrorHandler?.Invoke(cppErrorMessageString ?? "Unknown DirectX Error");
+            if (throwOnFailure)
+            {
+                _dxErrorHandler?.Invoke(cppErrorMessageString ?? "Unknown DirectX Error");
+            }
         }
 
         public CoreDxDevice(GeneratedWrappers.CoreGeoView coreGeoView, bool forceSoftwareRendering = false)

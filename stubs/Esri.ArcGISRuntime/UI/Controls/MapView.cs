@@ -55,16 +55,10 @@ public class MapView : GeoView
     public Viewpoint? GetCurrentViewpoint() => _center is null ? null : new Viewpoint(_center, _scale);
 
     /// <summary>Zooms to <paramref name="scale"/> about the current centre.</summary>
-    public Task<bool> SetViewpointScaleAsync(double scale)
-    {
-        if (_center is null)
-        {
-            return Task.FromResult(false);
-        }
-        MoveTo(_center, scale);
-        OnNavigationCompleted();
-        return Task.FromResult(true);
-    }
+    public Task<bool> SetViewpointScaleAsync(double scale) => Navigate(_center, scale);
+
+    /// <summary>Centres on <paramref name="center"/> at the current scale.</summary>
+    public Task<bool> SetViewpointCenterAsync(MapPoint center) => Navigate(_center is null ? null : (MapPoint)InMapReference(center), _scale);
 
     /// <summary>
     /// Centres on the geometry's extent at the scale that fits it inside the view less
@@ -126,6 +120,18 @@ public class MapView : GeoView
     /// <summary>A geometry without a spatial reference is taken in the map's.</summary>
     private Geometry.Geometry InMapReference(Geometry.Geometry geometry) =>
         geometry.SpatialReference is null ? geometry : GeometryEngine.Project(geometry, SpatialReference!);
+
+    /// <summary>Moves to the centre and scale once the view has a viewpoint.</summary>
+    private Task<bool> Navigate(MapPoint? center, double scale)
+    {
+        if (center is null)
+        {
+            return Task.FromResult(false);
+        }
+        MoveTo(center, scale);
+        OnNavigationCompleted();
+        return Task.FromResult(true);
+    }
 
     private void MoveTo(MapPoint center, double scale)
     {
