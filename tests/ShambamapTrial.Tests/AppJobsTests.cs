@@ -21,6 +21,22 @@ public class AppJobsTests
         return output.ToString();
     }
 
+    /// <summary>Starts the app on the feature services in <paramref name="folder"/>, runs <paramref name="use"/>, then deletes the folder.</summary>
+    private static void WithServices(string folder, System.Action<AppHost, StringWriter> use)
+    {
+        System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", folder);
+        try
+        {
+            var (host, output) = Start();
+            use(host, output);
+        }
+        finally
+        {
+            System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", null);
+            Directory.Delete(folder, true);
+        }
+    }
+
     [Fact]
     public void StartShowsParcelsOnOsmCentredAtScale1000()
     {
@@ -58,19 +74,8 @@ public class AppJobsTests
     [Fact]
     public void SearchAlertsWhenTheQueryFails()
     {
-        var empty = Directory.CreateTempSubdirectory().FullName;
-        System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", empty);
-        try
-        {
-            var (host, output) = Start();
-
-            Assert.Contains("alert: Sample error / An error occurred", Run(host, output, "search 12a"));
-        }
-        finally
-        {
-            System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", null);
-            Directory.Delete(empty);
-        }
+        WithServices(Directory.CreateTempSubdirectory().FullName, (host, output) =>
+            Assert.Contains("alert: Sample error / An error occurred", Run(host, output, "search 12a")));
     }
 
     [Fact]
@@ -98,20 +103,12 @@ public class AppJobsTests
             {"spatialReference": {"wkid": 4326}, "fields": [{"name": "plotno_1"}], "features": [{"attributes": {"plotno_1": "12A"},
              "geometry": {"rings": [[[36.8202, -1.2813], [36.8202, -1.2811], [36.8205, -1.2811], [36.8205, -1.2813], [36.8202, -1.2813]]]}}]}
             """);
-        System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", services);
-        try
+        WithServices(services, (host, output) =>
         {
-            var (host, output) = Start();
-
             var shown = Run(host, output, "tap 400 300");
             Assert.Contains("callout: Plot No: 12A" + System.Environment.NewLine + "         Lat: -1.281 Long:36.820", shown);
             Assert.Contains("selected: 12A" + System.Environment.NewLine, shown);
-        }
-        finally
-        {
-            System.Environment.SetEnvironmentVariable("FEATURE_SERVICES_DIR", null);
-            Directory.Delete(services, true);
-        }
+        });
     }
 
     [Fact]
