@@ -246,7 +246,7 @@ namespace ShambamapTrial
 
                 // Stays empty when nothing is hit, so the callout then reads "Plot No: " with no
                 // number.
-                var plotnoDetails50 = "";
+                var plotNumbers = "";
 
                 //Check if the query returns any features
                 if (features.Any())  //If the feature result is found
@@ -255,7 +255,7 @@ namespace ShambamapTrial
                     foreach (Feature feature in features)
                     {
                         // Every hit's number is listed, comma separated; a missing number reads as empty.
-                        plotnoDetails50 += (plotnoDetails50.Length > 0 ? ", " : "") + feature.GetAttributeValue("plotno_1");
+                        plotNumbers += (plotNumbers.Length > 0 ? ", " : "") + feature.GetAttributeValue("plotno_1");
 
                     }
                 }
@@ -263,34 +263,31 @@ namespace ShambamapTrial
                 //https://community.esri.com/t5/net-maui-sdk-questions/createfeature/td-p/1286544
                 //Get a template of the feature that was selected
                 // This is added so as to be used for respective zoom level.  
-                ServiceFeatureTable Testtable = _featureTable;
-
-                FeatureTemplate? dl = Testtable.FeatureTemplates.FirstOrDefault();
-                if (dl == null)
+                FeatureTemplate? template = _featureTable.FeatureTemplates.FirstOrDefault();
+                if (template == null)
                 {
                     // If the table has no templates of its own, the first template found on any
                     // feature type is used, and it may still be null.
-                    dl = Testtable.FeatureTypes.FirstOrDefault(t => t.Templates.Any())?.Templates.FirstOrDefault();
+                    template = _featureTable.FeatureTypes.FirstOrDefault(t => t.Templates.Any())?.Templates.FirstOrDefault();
                 }
-                FeatureTemplate Testtemplate = dl;
 
                 // The new feature is created in memory only and never added to the table, so
                 // nothing is written to the service.
-                Feature Testfeature = Testtable.CreateFeature();
+                Feature markerFeature = _featureTable.CreateFeature();
                 // The tap location stays in the map's spatial reference and is not projected as
                 // the search point above is.
-                Testfeature.Geometry = e.Location; // Put symbol marker where tap was made
-                if (Testfeature is not null)
+                markerFeature.Geometry = e.Location; // Put symbol marker where tap was made
+                if (markerFeature is not null)
                 {
                     //Get the feature extent of the result, and use that to zoom to the result
                     EnvelopeBuilder envBuilder = new EnvelopeBuilder(_featureLayer.SpatialReference);
 
-                    envBuilder.UnionOf(Testfeature.Geometry.Extent);
+                    envBuilder.UnionOf(markerFeature.Geometry.Extent);
                     // Selecting replaces nothing: it adds to the selection made by
                     // SelectFeaturesAsync above.
-                    _featureLayer.SelectFeature(Testfeature);
+                    _featureLayer.SelectFeature(markerFeature);
 
-                    IReadOnlyList<Esri.ArcGISRuntime.Data.Field> attributes = Testtable.Fields;
+                    IReadOnlyList<Esri.ArcGISRuntime.Data.Field> fields = _featureTable.Fields;
 
                     //Zoom to the features
 
@@ -300,7 +297,7 @@ namespace ShambamapTrial
                 }
 
                 //Define a callout to show the map location clicked. Labelled pixel location and plotnumber
-                CalloutDefinition myCalloutDefinition = new CalloutDefinition("Plot No: " + plotnoDetails50 + "\n" + mapLocationDescription);
+                CalloutDefinition myCalloutDefinition = new CalloutDefinition("Plot No: " + plotNumbers + "\n" + mapLocationDescription);
                 // The callout is anchored at the unprojected tap point, so it stays where the user
                 // tapped even if the view moves while zooming.
                 MyMapView.ShowCalloutAt(mapLocation, myCalloutDefinition);
@@ -336,19 +333,19 @@ namespace ShambamapTrial
         private async void ZoomOut(object sender, EventArgs e)
         {
             //Get the current map scale
-            double dCurrentZoomLevel = MyMapView.MapScale;
+            double currentScale = MyMapView.MapScale;
 
             // Set the new map scale 
-            await MyMapView.SetViewpointScaleAsync(dCurrentZoomLevel * 2);
+            await MyMapView.SetViewpointScaleAsync(currentScale * 2);
         }
 
         private async void ZoomIn(object sender, EventArgs e)
         {
             //Get the current map scale
-            double dCurrentZoomLevel = MyMapView.MapScale;
+            double currentScale = MyMapView.MapScale;
 
             // Set the new map scale 
-            await MyMapView.SetViewpointScaleAsync(dCurrentZoomLevel / 2);
+            await MyMapView.SetViewpointScaleAsync(currentScale / 2);
 
         }
 
