@@ -2,9 +2,9 @@ namespace Esri.ArcGISRuntime.Maui;
 
 internal static class ExtensionMethods
 {
-    internal static Windows.Foundation.Point ToNativePoint(this Microsoft.Maui.Graphics.Point xfPoint)
+    internal static Windows.Foundation.Point ToNativePoint(this Microsoft.Maui.Graphics.Point mauiPoint)
     {
-        return new Windows.Foundation.Point(xfPoint.X, xfPoint.Y);
+        return new Windows.Foundation.Point(mauiPoint.X, mauiPoint.Y);
     }
 
     internal static Microsoft.Maui.Graphics.Point ToMauiPoint(this Windows.Foundation.Point nativePoint)

@@ -166,8 +166,6 @@ namespace Esri.ArcGISRuntime.Maui.Handlers
             {
                 return;
             }
-            var _ = geoView.ViewInsets;
-
             handler.PlatformView.ViewInsets = new Microsoft.UI.Xaml.Thickness(geoView.ViewInsets.Left, geoView.ViewInsets.Top, geoView.ViewInsets.Right, geoView.ViewInsets.Bottom);
         }
 

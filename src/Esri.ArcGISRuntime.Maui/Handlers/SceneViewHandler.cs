@@ -13,7 +13,7 @@ namespace Esri.ArcGISRuntime.Maui.Handlers
         /// <summary>
         /// A mapper for the SceneViewHandler
         /// </summary>
-        public static new PropertyMapper<ISceneView, SceneViewHandler> SceneViewMapper = new (GeoViewMapper)
+        public static PropertyMapper<ISceneView, SceneViewHandler> SceneViewMapper = new (GeoViewMapper)
         {
             [nameof(ISceneView.Scene)] = MapScene,
             [nameof(ISceneView.ImageOverlays)] = MapImageOverlays,
